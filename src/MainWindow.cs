@@ -1,8 +1,7 @@
 using System.Windows;
-using Telerik.Windows.Controls;
 
 namespace WpfApplication1 {
-    public partial class MainWindow : System.Windows.Window {
+    public partial class MainWindow : Window {
 
         /// <summary>
         /// InitializeComponent creates tileView1 and wires the three Click handlers from
@@ -17,17 +16,17 @@ namespace WpfApplication1 {
         /// if the panel were filled by binding, the cast would give null and the assignment would
         /// throw.
         /// </summary>
-        private void MaximizedClick(object sender, System.Windows.RoutedEventArgs e) {
+        private void MaximizedClick(object sender, RoutedEventArgs e) {
             (this.tileView1.Items[0] as Telerik.Windows.Controls.RadTileViewItem).TileState
                         = Telerik.Windows.Controls.TileViewItemState.Maximized;
         }
 
-        private void MinimizedClick(object sender, System.Windows.RoutedEventArgs e) {
+        private void MinimizedClick(object sender, RoutedEventArgs e) {
             (this.tileView1.Items[0] as Telerik.Windows.Controls.RadTileViewItem).TileState
                         = Telerik.Windows.Controls.TileViewItemState.Minimized;
         }
 
-        private void RestoredClick(object sender, System.Windows.RoutedEventArgs e) {
+        private void RestoredClick(object sender, RoutedEventArgs e) {
             (this.tileView1.Items[0] as Telerik.Windows.Controls.RadTileViewItem).TileState
                         = Telerik.Windows.Controls.TileViewItemState.Restored;
         }
